@@ -1,0 +1,4 @@
+namespace eGO.Common.Validation.ValidationTypeClasses {
+    public abstract class ValidationSectionBase {
+    }
+}
