@@ -91,9 +91,10 @@ public class FormTests {
                 SkeciaMenoSO = new List<SkeciaMenoSO> { new SkeciaMenoSO { MenoSO = "Peter" } },
                 SekciaTitulPMSO = new List<SekciaTitulPMSO> { new SekciaTitulPMSO { TitulPMSO = "13", TitulPMSOItemName = "" } },
                 SekciaPriezviskoSO = new List<SekciaPriezviskoSO> { new SekciaPriezviskoSO { PriezviskoSO = "Horváth" } },
-                SekciaTitulZMSO = null,
+                SekciaTitulZMSO = new List<SekciaTitulZMSO> { new SekciaTitulZMSO { TitulZSO = "102", TitulZSOItemName = "PhD." } },
                 TypStatutara = "1", TypStatutaraItemName = "konateľ",
             } },
+            AdresaSidlaSpolocnosti = null,
             SekciaPomocna1 = new List<SekciaPomocna1> { new SekciaPomocna1 { ICO = "12345678", PravnaForma = "112", PravnaFormaItemName = "s.r.o.", DIC = "2020123456" } },
         });
 
@@ -102,9 +103,10 @@ public class FormTests {
         var station = company.SpecifickeInformacieKOpravnenejOsobe[0];
         Assert.Equal(new[] { "S42", "K123", "STK Košice" }, new[] { station.StanicaTechnickejKontroly, station.IdentifikacneCislo, station.StanicaTechnickejKontrolyItemName });
         var statutory = company.InformacieOpravnenejOsobe[0];
-        Assert.Equal(new[] { "Peter", "13", "", "Horváth", "1", "konateľ" },
-            new[] { statutory.SkeciaMenoSO[0].MenoSO, statutory.SekciaTitulPMSO[0].TitulPMSO, statutory.SekciaTitulPMSO[0].TitulPMSOItemName, statutory.SekciaPriezviskoSO[0].PriezviskoSO, statutory.TypStatutara, statutory.TypStatutaraItemName });
-        Assert.Null(statutory.SekciaTitulZMSO);
+        Assert.Equal(new[] { "Peter", "13", "", "Horváth", "102", "PhD.", "1", "konateľ" },
+            new[] { statutory.SkeciaMenoSO[0].MenoSO, statutory.SekciaTitulPMSO[0].TitulPMSO, statutory.SekciaTitulPMSO[0].TitulPMSOItemName, statutory.SekciaPriezviskoSO[0].PriezviskoSO,
+                statutory.SekciaTitulZMSO[0].TitulZSO, statutory.SekciaTitulZMSO[0].TitulZSOItemName, statutory.TypStatutara, statutory.TypStatutaraItemName });
+        Assert.Null(company.AdresaSidlaSpolocnosti);
         var ids = company.SekciaPomocna1[0];
         Assert.Equal(new[] { "12345678", "112", "s.r.o.", "2020123456" }, new[] { ids.ICO, ids.PravnaForma, ids.PravnaFormaItemName, ids.DIC });
     }
